@@ -1,3 +1,5 @@
+using Agilent.Etms.Drivers.Interfaces;
+
 namespace Agilent.Etms.MeasurementDrivers.Interfaces
 {
     /// <summary>
