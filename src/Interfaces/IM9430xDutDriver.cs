@@ -87,7 +87,7 @@ namespace Agilent.Etms.MeasurementDrivers.Interfaces
         string RfPathSettingTx { get; set; }
         bool RxFlatnessComp { get; set; }
         bool RxTempComp { get; set; }
-        void SetCalArraySize(string calArrayName, int numerOfElements);
+        void SetCalArraySize(string calArrayName, int numberOfElements);
         IObtSource Source { get; }
 
         /// <summary>

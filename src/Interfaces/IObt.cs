@@ -28,10 +28,9 @@ namespace Agilent.Etms.MeasurementDrivers.Interfaces
         void WriteCal<T>(T calArrayName, int index, double value);
         void WriteCalArray(string calArrayName, List<double> calArray);
         /// <summary>
-        /// The two-dimensional overload differs only in list type; the parameter name does not
-        /// affect overload selection.
+        /// The two-dimensional overload differs only in list type.
         /// </summary>
-        void WriteCalArray(string caArrayName, List<List<double>> calArray);
+        void WriteCalArray(string calArrayName, List<List<double>> calArray);
         /// <summary>
         /// Only a one-dimensional InitAndWriteCalArray is offered here.
         /// </summary>
