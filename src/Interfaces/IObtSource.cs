@@ -1,11 +1,11 @@
 namespace Agilent.Etms.MeasurementDrivers.Interfaces
 {
-	/// <summary>Interface for theOBT source driver classes.</summary>
+	/// <summary>Interface for the OBT source driver classes.</summary>
 	public interface IObtSource
 	{
 		#region Properties
 
-		/// <summary>Gets and sets the source frequenct in MHz.
+		/// <summary>Gets and sets the source frequency in MHz.
 		/// </summary>
 		double Frequency_MHz {	get; set; }
 
