@@ -10,7 +10,7 @@ namespace Agilent.Etms.MeasurementDrivers.Interfaces
     /// </summary>
     public class CrossCalibrationDataHelper
     {
-        // constant data that the names of the tables and column names
+        // name of the cross-calibration data table
         private string mTableName = "CrossCalibrationData";
 
         // build a dataset consolidating all the lists containing the cross calibration results
@@ -39,7 +39,7 @@ namespace Agilent.Etms.MeasurementDrivers.Interfaces
                 ds.Tables[mTableName].Rows.Add(CrossCalFrequency_MHz[i], CrossCalPowerSettings[i], CrossCalMeasurements[i]);
             }
 
-            // return the build DataSet
+            // return the built DataSet
             return ds;
         }
 
@@ -54,7 +54,7 @@ namespace Agilent.Etms.MeasurementDrivers.Interfaces
             CrossCalPowerSettings = new List<double>();
             CrossCalMeasurements = new List<double>();
 
-            // iterate through each pair of values (frequency and power)
+            // iterate through each row (frequency, set power and measured power)
             foreach (DataRow dr in CrossCalDataSet.Tables[mTableName].Rows)
             {
                 // build the lists
